@@ -691,6 +691,7 @@ namespace ZenreTor
             this.MinimizeBox = false;
             this.Name = "Form1";
             this.Text = "CN70FMS Sample";
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.tabControlPeripherals.ResumeLayout(false);
             this.tabPageCFMS.ResumeLayout(false);
             this.tabPageFP.ResumeLayout(false);
