@@ -110,8 +110,13 @@ namespace JalreNex.SmartCardAndMSR
         /// </summary>
         internal int SendALPAR(byte command, byte[] data, out byte[] response)
         {
-            response = SCPower != 1 ? null : new[] { command }.Concat(data).ToArray();
-            return SCPower != 1 ? ReaderOff : 0;
+            if (SCPower != 1)
+            {
+                response = null;
+                return ReaderOff;
+            }
+            response = new[] { command }.Concat(data).ToArray();
+            return 0;
         }
 
         private void Deliver(Action<SmartCardAndMSR> raise)

@@ -53,11 +53,6 @@ namespace ZenreTor.Tests
             control.PerformClick();
         }
 
-        private void Check(string radioButton)
-        {
-            Get<RadioButton>(radioButton).Checked = true;
-        }
-
         /// <summary>
         /// Runs the action, closing any message box it opens; true when one opened.
         /// </summary>
@@ -93,9 +88,9 @@ namespace ZenreTor.Tests
             Assert.Equal(log, Log);
         }
 
-        private void PowerOn(string radioButton, string button)
+        private void CheckAndClick(string radioButton, string button)
         {
-            Check(radioButton);
+            Get<RadioButton>(radioButton).Checked = true;
             Click(button);
         }
 
@@ -129,7 +124,7 @@ namespace ZenreTor.Tests
         [Fact]
         public void DeepSleepFailsCommandsUntilWakeUp()
         {
-            PowerOn("radioButtonMSRReaderPwrOn", "buttonMSR_SetMSRReaderPower");
+            CheckAndClick("radioButtonMSRReaderPwrOn", "buttonMSR_SetMSRReaderPower");
             Click("buttonCFMS_DeepSleep");
             Assert.EndsWith("CN70_FMS is now in deep sleep.", Log);
             AssertFails(() => Click("buttonCFMS_GetHostBatteryLevel"));
@@ -144,31 +139,31 @@ namespace ZenreTor.Tests
         [Fact]
         public void ReaderPowers()
         {
-            PowerOn("radioButtonFPReaderPwrOn", "buttonFP_SetFPReaderPower");
+            CheckAndClick("radioButtonFPReaderPwrOn", "buttonFP_SetFPReaderPower");
             Assert.EndsWith("FP Reader Power set to: On", Log);
-            PowerOn("radioButtonHIDReaderPwrOn", "buttonHID_SetHIDReaderPower");
+            CheckAndClick("radioButtonHIDReaderPwrOn", "buttonHID_SetHIDReaderPower");
             Assert.EndsWith("HID Reader Power set to: On", Log);
             Click("buttonMSR_SetMSRReaderPower");
             Assert.EndsWith("MSR Reader Power set to: Off", Log);
-            PowerOn("radioButtonSCReaderPwrOn", "buttonSC_SetSCReaderPower");
+            CheckAndClick("radioButtonSCReaderPwrOn", "buttonSC_SetSCReaderPower");
             Assert.EndsWith("SC Reader Power set to: On", Log);
         }
 
         [Fact]
         public void ControlLines()
         {
-            PowerOn("radioButtonFPModWakeUp1", "buttonFP_SetFPReaderWakeUpLine");
+            CheckAndClick("radioButtonFPModWakeUp1", "buttonFP_SetFPReaderWakeUpLine");
             Assert.EndsWith("FP WakeUp line set to: 1", Log);
-            PowerOn("radioButtonHIDnHoldLine0", "buttonHID_SetnHoldLine");
+            CheckAndClick("radioButtonHIDnHoldLine0", "buttonHID_SetnHoldLine");
             Assert.EndsWith("HID nHold line set to: 0", Log);
-            PowerOn("radioButtonHIDnResetLine0", "buttonHID_SetnResetLine");
+            CheckAndClick("radioButtonHIDnResetLine0", "buttonHID_SetnResetLine");
             Assert.EndsWith("HID nReset line set to: 0", Log);
         }
 
         [Fact]
         public void HIDCommandIsAnswered()
         {
-            PowerOn("radioButtonHIDReaderPwrOn", "buttonHID_SetHIDReaderPower");
+            CheckAndClick("radioButtonHIDReaderPwrOn", "buttonHID_SetHIDReaderPower");
             Get<TextBox>("textBoxHID_SendCommand").Text = "A0ff01";
             Click("buttonHID_SendCommand");
             Assert.EndsWith("HID_CommandResponse = " + Environment.NewLine + "A0FF01", Log);
@@ -177,7 +172,7 @@ namespace ZenreTor.Tests
         [Fact]
         public void HIDCardDataIsLogged()
         {
-            PowerOn("radioButtonHIDReaderPwrOn", "buttonHID_SetHIDReaderPower");
+            CheckAndClick("radioButtonHIDReaderPwrOn", "buttonHID_SetHIDReaderPower");
             Accessory.Current.PresentHIDCard(new byte[] { 0x0A, 0xFF });
             Assert.EndsWith(">HID data received: " + Environment.NewLine + "2 bytes" + Environment.NewLine + "0AFF", Log);
         }
@@ -185,7 +180,7 @@ namespace ZenreTor.Tests
         [Fact]
         public void MSRSwipeIsLogged()
         {
-            PowerOn("radioButtonMSRReaderPwrOn", "buttonMSR_SetMSRReaderPower");
+            CheckAndClick("radioButtonMSRReaderPwrOn", "buttonMSR_SetMSRReaderPower");
             Accessory.Current.Swipe("%B1234^TEST^?");
             Assert.EndsWith(">MSR data received: " + Environment.NewLine + "%B1234^TEST^?", Log);
         }
@@ -203,7 +198,7 @@ namespace ZenreTor.Tests
         [Fact]
         public void SmartCardPowerOnAPDUAndPowerOff()
         {
-            PowerOn("radioButtonSCReaderPwrOn", "buttonSC_SetSCReaderPower");
+            CheckAndClick("radioButtonSCReaderPwrOn", "buttonSC_SetSCReaderPower");
             Accessory.Current.InsertCard(new byte[] { 0x3B, 0x02, 0x01 });
             Get<ComboBox>("comboBoxSC_PowerOnMode").SelectedIndex = 5;
             Click("buttonSC_PowerUp");
@@ -219,7 +214,7 @@ namespace ZenreTor.Tests
         [Fact]
         public void ALPARCommandIsAnswered()
         {
-            PowerOn("radioButtonSCReaderPwrOn", "buttonSC_SetSCReaderPower");
+            CheckAndClick("radioButtonSCReaderPwrOn", "buttonSC_SetSCReaderPower");
             Get<TextBox>("textBoxSC_ALPARData").Text = "01020";
             Click("buttonSC_SendALPAR");
             Assert.EndsWith("SC_ALPARResponse" + Environment.NewLine + "690102", Log);
@@ -252,7 +247,7 @@ namespace ZenreTor.Tests
         public void FailedCommandsShowTheirStatus()
         {
             AssertFails(() => Click("buttonHID_SendCommand"));
-            PowerOn("radioButtonSCReaderPwrOn", "buttonSC_SetSCReaderPower");
+            CheckAndClick("radioButtonSCReaderPwrOn", "buttonSC_SetSCReaderPower");
             Accessory.Current.InsertCard(new byte[] { 0x3B, 0x00 });
             Get<ComboBox>("comboBoxSC_PowerOnMode").SelectedIndex = -1;
             AssertFails(() => Click("buttonSC_PowerUp"));
@@ -261,8 +256,8 @@ namespace ZenreTor.Tests
         [Fact]
         public void InputChecks()
         {
-            PowerOn("radioButtonHIDReaderPwrOn", "buttonHID_SetHIDReaderPower");
-            PowerOn("radioButtonSCReaderPwrOn", "buttonSC_SetSCReaderPower");
+            CheckAndClick("radioButtonHIDReaderPwrOn", "buttonHID_SetHIDReaderPower");
+            CheckAndClick("radioButtonSCReaderPwrOn", "buttonSC_SetSCReaderPower");
             Accessory.Current.InsertCard(new byte[] { 0x3B, 0x00 });
             Click("buttonSC_PowerUp");
             Get<TextBox>("textBoxHID_SendCommand").Text = "A0F";
