@@ -15,8 +15,9 @@ namespace ZenreTor
         /// </summary>
         private SmartCardAndMSR MyAccessory = new SmartCardAndMSR();
         /// <summary>
-        /// The pending log entry. Each handler sets it just before calling Invoke, and
-        /// updateTextBox reads it, so it must be assigned first.
+        /// The pending log entry. Each button handler sets it just before calling Invoke, and
+        /// updateTextBox reads it, so it must be assigned first. The reader events arrive on
+        /// another thread, so they hand their entry to Invoke instead.
         /// </summary>
         private string strText = "";
 
@@ -135,10 +136,10 @@ namespace ZenreTor
         /// </summary>
         public void HID_DataReceived(object sender, SmartCardAndMSR.HIDDataEventArgs args)
         {
-            strText = ">HID data received: " + Environment.NewLine
+            string text = ">HID data received: " + Environment.NewLine
                 + args.HID_Data.Length.ToString() + " bytes" + Environment.NewLine
                 + BytesToHexString(args.HID_Data);
-            Invoke(new EventHandler(updateTextBox));
+            Invoke(new EventHandler(updateTextBox), text, EventArgs.Empty);
         }
 
         private void buttonHID_SetHIDReaderPower_Click(object sender, EventArgs e)
@@ -180,15 +181,14 @@ namespace ZenreTor
         private void buttonHID_SendCommand_Click(object sender, EventArgs e)
         {
             string commandText = textBoxHID_SendCommand.Text;
-            // Two hex digits make one byte, so odd lengths are rejected. An empty box passes this
-            // check and builds an empty command.
-            if (commandText.Length % 2 == 0)
+            // Two hex digits make one byte, so odd lengths and other characters are rejected. An
+            // empty box passes this check and builds an empty command.
+            if (commandText.Length % 2 == 0 && commandText.All(Uri.IsHexDigit))
             {
                 byte[] command = new byte[commandText.Length / 2];
                 for (int i = 0; i < command.Length; i++)
                 {
-                    // Each pair must contain only hex digits, or uint.Parse throws
-                    // FormatException. For example, "A0FF" gives { 0xA0, 0xFF }.
+                    // Each pair holds only hex digits. For example, "A0FF" gives { 0xA0, 0xFF }.
                     command[i] = (byte)uint.Parse(commandText.Substring(i * 2, 2), NumberStyles.AllowHexSpecifier);
                 }
                 // Take with a count past the end returns every element, so the whole parsed array
@@ -223,8 +223,8 @@ namespace ZenreTor
         /// </summary>
         public void MSR_DataReceived(object sender, SmartCardAndMSR.MSRDataEventArgs args)
         {
-            strText = ">MSR data received: " + Environment.NewLine + args.MSR_Data;
-            Invoke(new EventHandler(updateTextBox));
+            string text = ">MSR data received: " + Environment.NewLine + args.MSR_Data;
+            Invoke(new EventHandler(updateTextBox), text, EventArgs.Empty);
         }
 
         private void buttonSC_SetSCReaderPower_Click(object sender, EventArgs e)
@@ -286,7 +286,7 @@ namespace ZenreTor
             MyAccessory.CFMS_CommandTimeoutDelay = 1500;
             string commandText = textBoxSC_APDUCommand.Text;
             // At least 10 hex characters are required, which is 5 bytes or more.
-            if (commandText.Length % 2 == 0 && commandText.Length >= 10)
+            if (commandText.Length % 2 == 0 && commandText.Length >= 10 && commandText.All(Uri.IsHexDigit))
             {
                 byte[] command = new byte[commandText.Length / 2];
                 for (int i = 0; i < command.Length; i++)
@@ -313,7 +313,7 @@ namespace ZenreTor
             string commandText = textBoxSC_ALPARCommand.Text;
             // Only the first two characters of the command box are parsed into the single command
             // byte.
-            if (commandText.Length % 2 == 0 && commandText.Length >= 2)
+            if (commandText.Length % 2 == 0 && commandText.Length >= 2 && (commandText + textBoxSC_ALPARData.Text).All(Uri.IsHexDigit))
             {
                 MyAccessory.CFMS_CommandTimeoutDelay = 1500;
                 byte command = (byte)uint.Parse(commandText.Substring(0, 2), NumberStyles.AllowHexSpecifier);
@@ -358,11 +358,11 @@ namespace ZenreTor
 
         /// <summary>
         /// Each entry is prefixed with a newline, so entries stay separated and the log begins with
-        /// an empty line.
+        /// an empty line. The entry is the sender when a reader event hands it on, else strText.
         /// </summary>
         private void updateTextBox(object sender, EventArgs e)
         {
-            textBoxCommandLogs.Text = textBoxCommandLogs.Text + Environment.NewLine + strText;
+            textBoxCommandLogs.Text = textBoxCommandLogs.Text + Environment.NewLine + (sender as string ?? strText);
             // Placing the caret at the end before ScrollToCaret keeps the newest entry in view.
             textBoxCommandLogs.SelectionStart = textBoxCommandLogs.TextLength;
             textBoxCommandLogs.ScrollToCaret();

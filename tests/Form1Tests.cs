@@ -266,6 +266,14 @@ namespace ZenreTor.Tests
             AssertFails(() => Click("buttonSC_SendAPDU"));
             Get<TextBox>("textBoxSC_ALPARCommand").Text = "690";
             AssertFails(() => Click("buttonSC_SendALPAR"));
+            // Even lengths with a character that is not a hex digit.
+            Get<TextBox>("textBoxHID_SendCommand").Text = "A0 F";
+            AssertFails(() => Click("buttonHID_SendCommand"));
+            Get<TextBox>("textBoxSC_APDUCommand").Text = "00C00000G0";
+            AssertFails(() => Click("buttonSC_SendAPDU"));
+            Get<TextBox>("textBoxSC_ALPARCommand").Text = "69";
+            Get<TextBox>("textBoxSC_ALPARData").Text = "01 2";
+            AssertFails(() => Click("buttonSC_SendALPAR"));
         }
     }
 }
