@@ -191,9 +191,7 @@ namespace ZenreTor
                     // Each pair holds only hex digits. For example, "A0FF" gives { 0xA0, 0xFF }.
                     command[i] = (byte)uint.Parse(commandText.Substring(i * 2, 2), NumberStyles.AllowHexSpecifier);
                 }
-                // Take with a count past the end returns every element, so the whole parsed array
-                // is sent.
-                SmartCardAndMSR.Status status = MyAccessory.HID_SendCommand(command.Take(command.Length * 2).ToArray());
+                SmartCardAndMSR.Status status = MyAccessory.HID_SendCommand(command);
                 if (status == SmartCardAndMSR.Status.Success)
                 {
                     strText = ">HID_SendCommand:" + Environment.NewLine + "HID_CommandResponse = " + Environment.NewLine + BytesToHexString(MyAccessory.HID_CommandResponse);
@@ -293,9 +291,7 @@ namespace ZenreTor
                 {
                     command[i] = (byte)uint.Parse(commandText.Substring(i * 2, 2), NumberStyles.AllowHexSpecifier);
                 }
-                // The whole parsed array is sent, for the same reason as the Take call in the HID
-                // handler.
-                SmartCardAndMSR.Status status = MyAccessory.SC_SendAPDUCommand(command.Take(command.Length * 2).ToArray());
+                SmartCardAndMSR.Status status = MyAccessory.SC_SendAPDUCommand(command);
                 if (status == SmartCardAndMSR.Status.Success)
                 {
                     strText = ">SC_SendAPDUCommand:" + Environment.NewLine + "SC_APDUResponse:" + BytesToHexString(MyAccessory.SC_APDUResponse);
