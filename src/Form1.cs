@@ -189,7 +189,7 @@ namespace ZenreTor
                 for (int i = 0; i < command.Length; i++)
                 {
                     // Each pair holds only hex digits. For example, "A0FF" gives { 0xA0, 0xFF }.
-                    command[i] = (byte)uint.Parse(commandText.Substring(i * 2, 2), NumberStyles.AllowHexSpecifier);
+                    command[i] = byte.Parse(commandText.Substring(i * 2, 2), NumberStyles.AllowHexSpecifier);
                 }
                 SmartCardAndMSR.Status status = MyAccessory.HID_SendCommand(command);
                 if (status == SmartCardAndMSR.Status.Success)
@@ -289,7 +289,7 @@ namespace ZenreTor
                 byte[] command = new byte[commandText.Length / 2];
                 for (int i = 0; i < command.Length; i++)
                 {
-                    command[i] = (byte)uint.Parse(commandText.Substring(i * 2, 2), NumberStyles.AllowHexSpecifier);
+                    command[i] = byte.Parse(commandText.Substring(i * 2, 2), NumberStyles.AllowHexSpecifier);
                 }
                 SmartCardAndMSR.Status status = MyAccessory.SC_SendAPDUCommand(command);
                 if (status == SmartCardAndMSR.Status.Success)
@@ -312,14 +312,14 @@ namespace ZenreTor
             if (commandText.Length % 2 == 0 && commandText.Length >= 2 && (commandText + textBoxSC_ALPARData.Text).All(Uri.IsHexDigit))
             {
                 MyAccessory.CFMS_CommandTimeoutDelay = 1500;
-                byte command = (byte)uint.Parse(commandText.Substring(0, 2), NumberStyles.AllowHexSpecifier);
+                byte command = byte.Parse(commandText.Substring(0, 2), NumberStyles.AllowHexSpecifier);
                 string dataText = textBoxSC_ALPARData.Text;
                 // Integer division drops a trailing odd character of the data text. An empty data
                 // box sends a zero-length array.
                 byte[] data = new byte[dataText.Length / 2];
                 for (int i = 0; i < data.Length; i++)
                 {
-                    data[i] = (byte)uint.Parse(dataText.Substring(i * 2, 2), NumberStyles.AllowHexSpecifier);
+                    data[i] = byte.Parse(dataText.Substring(i * 2, 2), NumberStyles.AllowHexSpecifier);
                 }
                 SmartCardAndMSR.Status status = MyAccessory.SC_SendALPARCommand(command, data);
                 if (status == SmartCardAndMSR.Status.Success)
